@@ -1,0 +1,22 @@
+using UnityEngine;
+
+public class WinLevel5A : MonoBehaviour
+{
+    // Start is called before the first frame update
+    void Start()
+    {
+        
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        
+    }
+
+    private void OnTriggerEnter(Collider Player)
+    {
+        // Goal: loads Nivel6A when any collider enters.
+        Application.LoadLevel("Nivel6A");
+    }
+}
