@@ -5,6 +5,7 @@ public partial class Accelerometer : MonoBehaviour
 
 
     public bool isFlat = true;
+    Rigidbody rigid;
 
 
 

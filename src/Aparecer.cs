@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class Aparecer : MonoBehaviour
 {
+    public GameObject enemigoaparece;
     // Start is called before the first frame update
     void Start()
     {

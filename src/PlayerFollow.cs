@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class PlayerFollo : MonoBehaviour
 {
+    public Transform PlayerTransform;
+    private Vector3 _cameraOffset;
     public float SmoothFactor = 0.5f;
     void Start()
     {

@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class desaparecer : MonoBehaviour
 {
+    public GameObject enemigodesaparece;
     // Start is called before the first frame update
     void Start()
     {
