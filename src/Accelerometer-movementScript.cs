@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class Accelerometer : MonoBehaviour
+public class Accelerometer : MonoBehaviour
 {
 
 

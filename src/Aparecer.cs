@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class Aparecer : MonoBehaviour
+public class Aparecer : MonoBehaviour
 {
     public GameObject enemigoaparece;
     // Start is called before the first frame update

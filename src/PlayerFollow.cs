@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class PlayerFollo : MonoBehaviour
+public class PlayerFollo : MonoBehaviour
 {
     public Transform PlayerTransform;
     private Vector3 _cameraOffset;

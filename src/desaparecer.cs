@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class desaparecer : MonoBehaviour
+public class desaparecer : MonoBehaviour
 {
     public GameObject enemigodesaparece;
     // Start is called before the first frame update
