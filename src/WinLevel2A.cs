@@ -14,7 +14,7 @@ public class WinLevel2A : MonoBehaviour
         
     }
 
-    private void OnTriggerEnter(Collider Playerr)
+    private void OnTriggerEnter(Collider Player)
     {
         // Goal: loads Nivel3A when any collider enters.
         Application.LoadLevel("Nivel3A");

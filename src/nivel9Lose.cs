@@ -14,7 +14,7 @@ public class nivel9Lose : MonoBehaviour
         
     }
 
-    private void OnTriggerEnter(Collider PLayer)
+    private void OnTriggerEnter(Collider Player)
     {
         // Hazard: restarts Nivel1A when any collider enters.
         Application.LoadLevel("Nivel1A");
